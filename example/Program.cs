@@ -1,0 +1,24 @@
+using System;
+using System.Globalization;
+using PBX_PhonebookConvert.Properties;
+
+// Prints the converter's captions and messages and the sizes of its images,
+// in the culture named by the optional first argument.
+class Program {
+    static void Main(string[] args) {
+        if (args.Length > 0) {
+            Resources.Culture = new CultureInfo(args[0]);
+        }
+        Console.WriteLine(Resources.btnLoad);
+        Console.WriteLine(Resources.btnLoadEN);
+        Console.WriteLine(Resources.btnSave);
+        Console.WriteLine(Resources.btnSaveEN);
+        Console.WriteLine(Resources.LoadEx);
+        Console.WriteLine(Resources.LoadExEN);
+        Console.WriteLine(Resources.SaveEx);
+        Console.WriteLine(Resources.SaveExEn);
+        Console.WriteLine(Resources.Hilfe_16pix.Width + "x" + Resources.Hilfe_16pix.Height);
+        Console.WriteLine(Resources.Logo_outline_ohne_Rand_Slogan_490x469.Width + "x" + Resources.Logo_outline_ohne_Rand_Slogan_490x469.Height);
+        Console.WriteLine(Resources.no__1_.Width + "x" + Resources.no__1_.Height);
+    }
+}
