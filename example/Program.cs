@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using PBX_PhonebookConvert.Properties;
 
@@ -17,8 +18,8 @@ class Program {
         Console.WriteLine(Resources.LoadExEN);
         Console.WriteLine(Resources.SaveEx);
         Console.WriteLine(Resources.SaveExEn);
-        Console.WriteLine(Resources.Hilfe_16pix.Width + "x" + Resources.Hilfe_16pix.Height);
-        Console.WriteLine(Resources.Logo_outline_ohne_Rand_Slogan_490x469.Width + "x" + Resources.Logo_outline_ohne_Rand_Slogan_490x469.Height);
-        Console.WriteLine(Resources.no__1_.Width + "x" + Resources.no__1_.Height);
+        foreach (Bitmap image in new[] { Resources.Hilfe_16pix, Resources.Logo_outline_ohne_Rand_Slogan_490x469, Resources.no__1_ }) {
+            Console.WriteLine(image.Width + "x" + image.Height);
+        }
     }
 }
